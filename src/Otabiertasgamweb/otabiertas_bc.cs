@@ -2186,6 +2186,72 @@ namespace GeneXus.Programs {
 			 };
 		}
 
+		public void getResults( int cursor ,
+								IFieldGetter rslt ,
+								Object[] buf )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+					case 1 :
+					case 2 :
+					case 7 :
+						((int[]) buf[0])[0] = rslt.getInt(1);
+						((string[]) buf[1])[0] = rslt.getString(2);
+						((string[]) buf[2])[0] = rslt.getString(3);
+						((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
+						((bool[]) buf[4])[0] = rslt.wasNull(4);
+						((DateTime[]) buf[5])[0] = rslt.getGXDate(5);
+						((bool[]) buf[6])[0] = rslt.wasNull(5);
+						((string[]) buf[7])[0] = rslt.getString(6);
+						((bool[]) buf[8])[0] = rslt.wasNull(6);
+						((string[]) buf[9])[0] = rslt.getString(7);
+						((bool[]) buf[10])[0] = rslt.wasNull(7);
+						((string[]) buf[11])[0] = rslt.getString(8);
+						((bool[]) buf[12])[0] = rslt.wasNull(8);
+						((string[]) buf[13])[0] = rslt.getString(9);
+						((bool[]) buf[14])[0] = rslt.wasNull(9);
+						((long[]) buf[15])[0] = rslt.getLong(10);
+						((bool[]) buf[16])[0] = rslt.wasNull(10);
+						((string[]) buf[17])[0] = rslt.getString(11);
+						((bool[]) buf[18])[0] = rslt.wasNull(11);
+						((string[]) buf[19])[0] = rslt.getString(12);
+						((bool[]) buf[20])[0] = rslt.wasNull(12);
+						((string[]) buf[21])[0] = rslt.getString(13);
+						((bool[]) buf[22])[0] = rslt.wasNull(13);
+						((string[]) buf[23])[0] = rslt.getString(14);
+						((bool[]) buf[24])[0] = rslt.wasNull(14);
+						((DateTime[]) buf[25])[0] = rslt.getGXDate(15);
+						((bool[]) buf[26])[0] = rslt.wasNull(15);
+						((string[]) buf[27])[0] = rslt.getString(16);
+						((bool[]) buf[28])[0] = rslt.wasNull(16);
+						((string[]) buf[29])[0] = rslt.getString(17);
+						((bool[]) buf[30])[0] = rslt.wasNull(17);
+						((string[]) buf[31])[0] = rslt.getString(18);
+						((bool[]) buf[32])[0] = rslt.wasNull(18);
+						((string[]) buf[33])[0] = rslt.getString(19);
+						((bool[]) buf[34])[0] = rslt.wasNull(19);
+						((string[]) buf[35])[0] = rslt.getString(20);
+						((bool[]) buf[36])[0] = rslt.wasNull(20);
+						((string[]) buf[37])[0] = rslt.getString(21);
+						((bool[]) buf[38])[0] = rslt.wasNull(21);
+						((string[]) buf[39])[0] = rslt.getString(22);
+						((bool[]) buf[40])[0] = rslt.wasNull(22);
+						((string[]) buf[41])[0] = rslt.getString(23);
+						((bool[]) buf[42])[0] = rslt.wasNull(23);
+						((DateTime[]) buf[43])[0] = rslt.getGXDate(24);
+						((bool[]) buf[44])[0] = rslt.wasNull(24);
+						((string[]) buf[45])[0] = rslt.getString(25);
+						((bool[]) buf[46])[0] = rslt.wasNull(25);
+						return;
+					case 3 :
+						((int[]) buf[0])[0] = rslt.getInt(1);
+						((string[]) buf[1])[0] = rslt.getString(2);
+						((string[]) buf[2])[0] = rslt.getString(3);
+						return;
+			}
+		}
+
 		private static CursorDef[] def;
 		private void cursorDefinitions( )
 		{
