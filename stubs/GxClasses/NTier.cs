@@ -1,5 +1,6 @@
 // Replacement for the GeneXus .NET runtime (GeneXus.Data.NTier), written from what OTAbiertas calls; not the maker's code.
-// A cursor runs its own SQL Server statement on SQLite, without SQL Server's table hints and query options.
+// A cursor runs its own SQL Server statement on SQLite, without SQL Server's table hints and query options;
+// a read WITH (UPDLOCK) takes the database's write lock first, and holds it, as UPDLOCK holds the row, until commit or rollback.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -32,6 +33,7 @@ namespace GeneXus.Data.NTier {
 	{
 		internal readonly string stmt ;
 		internal readonly Object[] parms ;
+		internal readonly bool updlock ;
 
 		public CursorDef( string name , string stmt , bool hasNested , GxErrorMask errMask , bool hasOutput , IDataStoreHelper parent , Object[] parmdefs , int blockSize , GxCacheFrequency cacheFrequency , bool hasInput , bool isForFirst ) : this(name, stmt, errMask, parmdefs)
 		{
@@ -41,6 +43,7 @@ namespace GeneXus.Data.NTier {
 		{
 			this.stmt = Regex.Replace(stmt, @"\s+(WITH|OPTION)\s*\([^)]*\)", "");
 			this.parms = parmdefs;
+			this.updlock = stmt.Contains("UPDLOCK");
 		}
 	}
 
@@ -72,7 +75,7 @@ namespace GeneXus.Data.NTier {
 		internal abstract void execute( GxDataStore ds , SqliteCommand cmd );
 	}
 
-	// Reads every row at once, so that no read keeps the database locked: 0 with a row, 101 with none.
+	// Reads every row at once, so that no other read keeps the database locked: 0 with a row, 101 with none.
 	public class ForEachCursor : Cursor
 	{
 		public ForEachCursor( CursorDef def ) : base(def)
@@ -83,6 +86,10 @@ namespace GeneXus.Data.NTier {
 		{
 			rows.Clear();
 			pos = 0;
+			if ( def.updlock )
+			{
+				cmd.Transaction = ds.BeginWrite();
+			}
 			using ( SqliteDataReader reader = cmd.ExecuteReader() )
 			{
 				while ( reader.Read() )

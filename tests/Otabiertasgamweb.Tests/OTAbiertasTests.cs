@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Programs;
@@ -265,6 +266,20 @@ namespace Otabiertasgamweb.Tests
 			SdtOTAbiertas stored = Stored("OT-1");
 			Assert.Equal("Kia", StringUtil.RTrim(stored.gxTpr_Otmarca));
 			Assert.Equal("KXTP-21", StringUtil.RTrim(stored.gxTpr_Otpatente));
+			// A change saved but not yet committed: the check waits for the commit and then sees it.
+			order = Loaded(context, "OT-1");
+			other = Loaded(otherContext, "OT-1");
+			other.gxTpr_Otmarca = "Mazda";
+			other.Save();
+			order.gxTpr_Otpatente = "ZZZZ-99";
+			Thread save = new Thread(order.Save);
+			save.Start();
+			Thread.Sleep(500);
+			otherContext.CommitDataStores("test");
+			save.Join();
+			AssertMessage("RecordWasChanged", order);
+			context.CommitDataStores("test");
+			Assert.Equal("Mazda", StringUtil.RTrim(Stored("OT-1").gxTpr_Otmarca));
 		}
 
 		[Fact]
