@@ -1766,7 +1766,7 @@ namespace GeneXus.Programs {
 			BC001R9_n1403OT_HoraCarga = new bool[] {false} ;
 			BackMsgLst = new msglist();
 			LclMsgLst = new msglist();
-			pr_carlosreport = new GeneXus.Data.NTier.DataStoreProvider(context, new otabiertas_bc__carlosreport(), new Object[][]{
+			pr_evvorioreport = new GeneXus.Data.NTier.DataStoreProvider(context, new otabiertas_bc__evvorioreport(), new Object[][]{
 			});
 			pr_azure = new GeneXus.Data.NTier.DataStoreProvider(context, new otabiertas_bc__azure(), new Object[][]{
 			});
@@ -2125,7 +2125,7 @@ namespace GeneXus.Programs {
 		private bool[] BC001R9_n1403OT_HoraCarga ;
 		private msglist BackMsgLst ;
 		private msglist LclMsgLst ;
-		private IDataStoreProvider pr_carlosreport;
+		private IDataStoreProvider pr_evvorioreport;
 		private IDataStoreProvider pr_azure;
 		private IDataStoreProvider pr_acta;
 		private IDataStoreProvider pr_gam;
@@ -2133,7 +2133,7 @@ namespace GeneXus.Programs {
 		private SdtWWPTransactionContext AV13TrnContext ;
 	}
 
-	public class otabiertas_bc__carlosreport : DataStoreHelperBase, IDataStoreHelper
+	public class otabiertas_bc__evvorioreport : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
 		{
