@@ -9,6 +9,7 @@ using GeneXus.Application;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;
 using Microsoft.Data.Sqlite;
+using SQLitePCL;
 namespace GeneXus.Data.NTier {
 	public enum GxCacheFrequency
 	{
@@ -181,11 +182,11 @@ namespace GeneXus.Data.NTier {
 				{
 					c.execute(ds, cmd);
 				}
-				catch ( SqliteException e ) when ( e.SqliteExtendedErrorCode == 1555 || e.SqliteExtendedErrorCode == 2067 )
+				catch ( SqliteException e ) when ( e.SqliteExtendedErrorCode == raw.SQLITE_CONSTRAINT_PRIMARYKEY || e.SqliteExtendedErrorCode == raw.SQLITE_CONSTRAINT_UNIQUE )
 				{
 					c.status = 1;
 				}
-				catch ( SqliteException e ) when ( e.SqliteErrorCode == 5 || e.SqliteErrorCode == 6 )
+				catch ( SqliteException e ) when ( e.SqliteErrorCode == raw.SQLITE_BUSY || e.SqliteErrorCode == raw.SQLITE_LOCKED )
 				{
 					c.status = 103;
 				}
