@@ -77,7 +77,7 @@ namespace GeneXus.Utils {
 		void SetSDT( GxSilentTrnSdt sdt , short sdtToBc );
 	}
 
-	// The base of a transaction's SDT: it keeps which attributes the caller set, and does each job through its business component.
+	// The base of a transaction's SDT: it keeps which attributes the caller set, and runs each operation through its business component.
 	public abstract class GxSilentTrnSdt : GxUserType
 	{
 		private readonly HashSet<string> dirties = new HashSet<string>();
