@@ -1273,12 +1273,12 @@ namespace GeneXus.Programs {
 					auxBC.UpdateDirties(bcOTAbiertas);
 					auxBC.Save();
 				}
-				LclMsgLst = (msglist)(auxTrn.GetMessages());
+				LclMsgLst = auxTrn.GetMessages();
 				AnyError = (short)(auxTrn.Errors());
 				context.GX_msglist = LclMsgLst;
 				if ( auxTrn.Errors() == 0 )
 				{
-					Gx_mode = (String)(auxTrn.GetMode());
+					Gx_mode = auxTrn.GetMode();
 					AfterTrn( ) ;
 				}
 			}

@@ -13,9 +13,7 @@ namespace GeneXus.Programs {
 						  string AV1381OTAgente ,
 						  string AV1382OTNumero )
 		{
-			IGxSilentTrn obj;
-			obj = getTransaction();
-			obj.LoadKey(new Object[] {(int)AV1380OTHDL,(string)AV1381OTAgente,(string)AV1382OTNumero});
+			getTransaction().LoadKey(new Object[] {AV1380OTHDL, AV1381OTAgente, AV1382OTNumero});
 		}
 
 		public override IGxSilentTrn getTransaction( )
